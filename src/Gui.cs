@@ -135,9 +135,6 @@ public class Gui : MonoBehaviour
 	/// </summary>
 	public virtual void OnGUI()
 	{
-		// This stays true for the whole method. Every "X == isOn" test below is the same as
-		// testing X itself.
-		bool isOn = true;
 		GUI.skin = MenuSkin;
 		// All rectangles are measured in multiples of Screen.height and placed from the right
 		// edge, so the bar keeps its shape at any height. For example, at 1920x1080 this box
@@ -150,21 +147,21 @@ public class Gui : MonoBehaviour
 		{
 			// Page 3 is tested first so that the wrap back to page 1 wins before page 1's own test
 			// can move it on to page 2.
-			if (!Page1 && Page3 == isOn)
+			if (!Page1 && Page3)
 			{
 				Page1 = true;
 				Page2 = false;
 				Page3 = false;
 				return;
 			}
-			else if (!Page2 && Page1 == isOn)
+			else if (!Page2 && Page1)
 			{
 				Page2 = true;
 				Page1 = false;
 				Page3 = false;
 				return;
 			}
-			else if (!Page3 && Page2 == isOn)
+			else if (!Page3 && Page2)
 			{
 				Page2 = false;
 				Page1 = false;
@@ -186,11 +183,11 @@ public class Gui : MonoBehaviour
 		// Orbit.x a fixed value. The values are shared by groups of buttons: 499 for the
 		// front-labelled parts, hood, top and plate; 680 for the rear ones and the spoiler; 530
 		// for the side bumper, mirror, wheel, neon and colour; and 590 here.
-		if ((Page2 == isOn) && GUI.Button(new Rect(Screen.width - (Screen.height * 1.03f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Stand"))
+		if (Page2 && GUI.Button(new Rect(Screen.width - (Screen.height * 1.03f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Stand"))
 		{
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 590;
-			if (Stand.active == isOn)
+			if (Stand.active)
 			{
 				Stand.active = false;
 				return;
@@ -203,7 +200,7 @@ public class Gui : MonoBehaviour
 		}
 		// Page 1 buttons. The horizontal slots, as multiples of height from the right edge, are
 		// reused by other pages. This works because only one page's buttons are drawn at a time.
-		if (Page1 == isOn)
+		if (Page1)
 		{
 			if (GUI.Button(new Rect(Screen.width - (Screen.height * 1.73f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Front Bumper"))
 			{
@@ -214,7 +211,7 @@ public class Gui : MonoBehaviour
 				// even if several were on before. If none is on at first, no branch matches and a
 				// click changes nothing. The same pattern is used for the rear bumpers, spoilers,
 				// hoods, plates, side bumpers and mirrors below.
-				if (FrontBumper13.active == isOn)
+				if (FrontBumper13.active)
 				{
 					FrontBumper1.active = true;
 					FrontBumper2.active = false;
@@ -231,7 +228,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper1.active == isOn)
+				else if (FrontBumper1.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = true;
@@ -248,7 +245,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper2.active == isOn)
+				else if (FrontBumper2.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = false;
@@ -265,7 +262,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper3.active == isOn)
+				else if (FrontBumper3.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = false;
@@ -282,7 +279,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper4.active == isOn)
+				else if (FrontBumper4.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = false;
@@ -299,7 +296,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper5.active == isOn)
+				else if (FrontBumper5.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = false;
@@ -316,7 +313,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper6.active == isOn)
+				else if (FrontBumper6.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = false;
@@ -333,7 +330,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper7.active == isOn)
+				else if (FrontBumper7.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = false;
@@ -350,7 +347,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper8.active == isOn)
+				else if (FrontBumper8.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = false;
@@ -367,7 +364,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper9.active == isOn)
+				else if (FrontBumper9.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = false;
@@ -384,7 +381,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper10.active == isOn)
+				else if (FrontBumper10.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = false;
@@ -401,7 +398,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper11.active == isOn)
+				else if (FrontBumper11.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = false;
@@ -418,7 +415,7 @@ public class Gui : MonoBehaviour
 					FrontBumper13.active = false;
 					return;
 				}
-				else if (FrontBumper12.active == isOn)
+				else if (FrontBumper12.active)
 				{
 					FrontBumper1.active = false;
 					FrontBumper2.active = false;
@@ -441,7 +438,7 @@ public class Gui : MonoBehaviour
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 680;
 				// Ten variants, with the same wrap-first order as the front bumper.
-				if (RearBumper10.active == isOn)
+				if (RearBumper10.active)
 				{
 					RearBumper1.active = true;
 					RearBumper2.active = false;
@@ -455,7 +452,7 @@ public class Gui : MonoBehaviour
 					RearBumper10.active = false;
 					return;
 				}
-				else if (RearBumper1.active == isOn)
+				else if (RearBumper1.active)
 				{
 					RearBumper1.active = false;
 					RearBumper2.active = true;
@@ -469,7 +466,7 @@ public class Gui : MonoBehaviour
 					RearBumper10.active = false;
 					return;
 				}
-				else if (RearBumper2.active == isOn)
+				else if (RearBumper2.active)
 				{
 					RearBumper1.active = false;
 					RearBumper2.active = false;
@@ -483,7 +480,7 @@ public class Gui : MonoBehaviour
 					RearBumper10.active = false;
 					return;
 				}
-				else if (RearBumper3.active == isOn)
+				else if (RearBumper3.active)
 				{
 					RearBumper1.active = false;
 					RearBumper2.active = false;
@@ -497,7 +494,7 @@ public class Gui : MonoBehaviour
 					RearBumper10.active = false;
 					return;
 				}
-				else if (RearBumper4.active == isOn)
+				else if (RearBumper4.active)
 				{
 					RearBumper1.active = false;
 					RearBumper2.active = false;
@@ -511,7 +508,7 @@ public class Gui : MonoBehaviour
 					RearBumper10.active = false;
 					return;
 				}
-				else if (RearBumper5.active == isOn)
+				else if (RearBumper5.active)
 				{
 					RearBumper1.active = false;
 					RearBumper2.active = false;
@@ -525,7 +522,7 @@ public class Gui : MonoBehaviour
 					RearBumper10.active = false;
 					return;
 				}
-				else if (RearBumper6.active == isOn)
+				else if (RearBumper6.active)
 				{
 					RearBumper1.active = false;
 					RearBumper2.active = false;
@@ -539,7 +536,7 @@ public class Gui : MonoBehaviour
 					RearBumper10.active = false;
 					return;
 				}
-				else if (RearBumper7.active == isOn)
+				else if (RearBumper7.active)
 				{
 					RearBumper1.active = false;
 					RearBumper2.active = false;
@@ -553,7 +550,7 @@ public class Gui : MonoBehaviour
 					RearBumper10.active = false;
 					return;
 				}
-				else if (RearBumper8.active == isOn)
+				else if (RearBumper8.active)
 				{
 					RearBumper1.active = false;
 					RearBumper2.active = false;
@@ -567,7 +564,7 @@ public class Gui : MonoBehaviour
 					RearBumper10.active = false;
 					return;
 				}
-				else if (RearBumper9.active == isOn)
+				else if (RearBumper9.active)
 				{
 					RearBumper1.active = false;
 					RearBumper2.active = false;
@@ -588,7 +585,7 @@ public class Gui : MonoBehaviour
 			{
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 680;
-				if (Spoiler9.active == isOn)
+				if (Spoiler9.active)
 				{
 					Spoiler1.active = true;
 					Spoiler2.active = false;
@@ -601,7 +598,7 @@ public class Gui : MonoBehaviour
 					Spoiler9.active = false;
 					return;
 				}
-				else if (Spoiler1.active == isOn)
+				else if (Spoiler1.active)
 				{
 					Spoiler1.active = false;
 					Spoiler2.active = true;
@@ -614,7 +611,7 @@ public class Gui : MonoBehaviour
 					Spoiler9.active = false;
 					return;
 				}
-				else if (Spoiler2.active == isOn)
+				else if (Spoiler2.active)
 				{
 					Spoiler1.active = false;
 					Spoiler2.active = false;
@@ -627,7 +624,7 @@ public class Gui : MonoBehaviour
 					Spoiler9.active = false;
 					return;
 				}
-				else if (Spoiler3.active == isOn)
+				else if (Spoiler3.active)
 				{
 					Spoiler1.active = false;
 					Spoiler2.active = false;
@@ -640,7 +637,7 @@ public class Gui : MonoBehaviour
 					Spoiler9.active = false;
 					return;
 				}
-				else if (Spoiler4.active == isOn)
+				else if (Spoiler4.active)
 				{
 					Spoiler1.active = false;
 					Spoiler2.active = false;
@@ -653,7 +650,7 @@ public class Gui : MonoBehaviour
 					Spoiler9.active = false;
 					return;
 				}
-				else if (Spoiler5.active == isOn)
+				else if (Spoiler5.active)
 				{
 					Spoiler1.active = false;
 					Spoiler2.active = false;
@@ -666,7 +663,7 @@ public class Gui : MonoBehaviour
 					Spoiler9.active = false;
 					return;
 				}
-				else if (Spoiler6.active == isOn)
+				else if (Spoiler6.active)
 				{
 					Spoiler1.active = false;
 					Spoiler2.active = false;
@@ -679,7 +676,7 @@ public class Gui : MonoBehaviour
 					Spoiler9.active = false;
 					return;
 				}
-				else if (Spoiler7.active == isOn)
+				else if (Spoiler7.active)
 				{
 					Spoiler1.active = false;
 					Spoiler2.active = false;
@@ -692,7 +689,7 @@ public class Gui : MonoBehaviour
 					Spoiler9.active = false;
 					return;
 				}
-				else if (Spoiler8.active == isOn)
+				else if (Spoiler8.active)
 				{
 					Spoiler1.active = false;
 					Spoiler2.active = false;
@@ -707,7 +704,7 @@ public class Gui : MonoBehaviour
 				}
 			}
 		}
-		if (Page2 == isOn)
+		if (Page2)
 		{
 			// Only the camera is moved. No part is changed by this button.
 			if (GUI.Button(new Rect(Screen.width - (Screen.height * 1.73f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Front Lights"))
@@ -721,13 +718,13 @@ public class Gui : MonoBehaviour
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 680;
 				// Swaps between the two rear light sets. If both or neither are on, the first test
 				// decides: both on turns into only 2 on, and neither on changes nothing.
-				if (RearFar1.active == isOn)
+				if (RearFar1.active)
 				{
 					RearFar1.active = false;
 					RearFar2.active = true;
 					return;
 				}
-				else if (RearFar2.active == isOn)
+				else if (RearFar2.active)
 				{
 					RearFar1.active = true;
 					RearFar2.active = false;
@@ -735,7 +732,7 @@ public class Gui : MonoBehaviour
 				}
 			}
 		}
-		if (Page3 == isOn)
+		if (Page3)
 		{
 			if (GUI.Button(new Rect(Screen.width - (Screen.height * 0.83f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Ceki Rear"))
 			{
@@ -748,7 +745,7 @@ public class Gui : MonoBehaviour
 					Cekia.active = true;
 					return;
 				}
-				else if (Cekia.active == isOn)
+				else if (Cekia.active)
 				{
 					Cekia.active = false;
 					return;
@@ -761,7 +758,7 @@ public class Gui : MonoBehaviour
 			{
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 499;
-				if (Ceki2.active == isOn && !Ceki1.active)
+				if (Ceki2.active && !Ceki1.active)
 				{
 					Ceki2.active = false;
 					Ceki1.active = false;
@@ -773,7 +770,7 @@ public class Gui : MonoBehaviour
 					Ceki1.active = true;
 					return;
 				}
-				else if (!Ceki2.active && Ceki1.active == isOn)
+				else if (!Ceki2.active && Ceki1.active)
 				{
 					Ceki2.active = true;
 					Ceki1.active = false;
@@ -787,7 +784,7 @@ public class Gui : MonoBehaviour
 				// Same three-state cycle as the Ceki Demiri button, but each lip object is
 				// switched together with its "s" partner. Only lip1 and lip2 are tested, so the
 				// partners simply follow them.
-				if (lip2.active == isOn && !lip1.active)
+				if (lip2.active && !lip1.active)
 				{
 					lip2.active = false;
 					lip2s.active = false;
@@ -803,7 +800,7 @@ public class Gui : MonoBehaviour
 					lip1s.active = true;
 					return;
 				}
-				else if (!lip2.active && lip1.active == isOn)
+				else if (!lip2.active && lip1.active)
 				{
 					lip2.active = true;
 					lip2s.active = true;
@@ -815,11 +812,11 @@ public class Gui : MonoBehaviour
 		}
 		// Page 2 button declared outside the page 2 block. It still shares the bar with the other
 		// page 2 buttons at slot 1.28.
-		if ((Page2 == isOn) && GUI.Button(new Rect(Screen.width - (Screen.height * 1.28f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Kaput Kapak"))
+		if (Page2 && GUI.Button(new Rect(Screen.width - (Screen.height * 1.28f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Kaput Kapak"))
 		{
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 499;
-			if (KaputKapak.active == isOn)
+			if (KaputKapak.active)
 			{
 				KaputKapak.active = false;
 				return;
@@ -830,11 +827,11 @@ public class Gui : MonoBehaviour
 				return;
 			}
 		}
-		if ((Page3 == isOn) && GUI.Button(new Rect(Screen.width - (Screen.height * 1.2f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Flag"))
+		if (Page3 && GUI.Button(new Rect(Screen.width - (Screen.height * 1.2f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Flag"))
 		{
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 499;
-			if (Bayrak.active == isOn)
+			if (Bayrak.active)
 			{
 				Bayrak.active = false;
 				return;
@@ -848,11 +845,11 @@ public class Gui : MonoBehaviour
 		// Cycles wheel sets 1, 2, 3 and back to 1. Only the "a" wheel of each set is tested, and
 		// the b, c and d wheels are set in step with it. If no "a" wheel is on, a click changes
 		// nothing.
-		if ((Page3 == isOn) && GUI.Button(new Rect(Screen.width - (Screen.height * 1.38f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Wheel"))
+		if (Page3 && GUI.Button(new Rect(Screen.width - (Screen.height * 1.38f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Wheel"))
 		{
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 530;
-			if (Jant3a.active == isOn)
+			if (Jant3a.active)
 			{
 				Jant1a.active = true;
 				Jant1b.active = true;
@@ -868,7 +865,7 @@ public class Gui : MonoBehaviour
 				Jant3d.active = false;
 				return;
 			}
-			else if (Jant1a.active == isOn)
+			else if (Jant1a.active)
 			{
 				Jant1a.active = false;
 				Jant1b.active = false;
@@ -884,7 +881,7 @@ public class Gui : MonoBehaviour
 				Jant3d.active = false;
 				return;
 			}
-			else if (Jant2a.active == isOn)
+			else if (Jant2a.active)
 			{
 				Jant1a.active = false;
 				Jant1b.active = false;
@@ -901,11 +898,11 @@ public class Gui : MonoBehaviour
 				return;
 			}
 		}
-		if ((Page2 == isOn) && GUI.Button(new Rect(Screen.width - (Screen.height * 0.84f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Neon"))
+		if (Page2 && GUI.Button(new Rect(Screen.width - (Screen.height * 0.84f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Neon"))
 		{
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 530;
-			if (neon1.active == isOn)
+			if (neon1.active)
 			{
 				neon1.active = false;
 				return;
@@ -916,12 +913,12 @@ public class Gui : MonoBehaviour
 				return;
 			}
 		}
-		if ((Page3 == isOn) && GUI.Button(new Rect(Screen.width - (Screen.height * 1.03f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Air Intake"))
+		if (Page3 && GUI.Button(new Rect(Screen.width - (Screen.height * 1.03f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Air Intake"))
 		{
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 499;
 			// Same off, 1, 2, off cycle as the Ceki Demiri button, using Filtre1 and Filtre2.
-			if (Filtre2.active == isOn && !Filtre1.active)
+			if (Filtre2.active && !Filtre1.active)
 			{
 				Filtre2.active = false;
 				Filtre1.active = false;
@@ -933,7 +930,7 @@ public class Gui : MonoBehaviour
 				Filtre1.active = true;
 				return;
 			}
-			else if (!Filtre2.active && Filtre1.active == isOn)
+			else if (!Filtre2.active && Filtre1.active)
 			{
 				Filtre2.active = true;
 				Filtre1.active = false;
@@ -945,7 +942,7 @@ public class Gui : MonoBehaviour
 		// colour matches none of the ten materials, no branch runs and both colours stay as they
 		// are. Cartext is a material asset, so its colour is shared by every renderer that uses
 		// it.
-		if ((Page2 == isOn) && GUI.Button(new Rect(Screen.width - (Screen.height * 0.61f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Color Change"))
+		if (Page2 && GUI.Button(new Rect(Screen.width - (Screen.height * 0.61f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Color Change"))
 		{
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 530;
@@ -1012,13 +1009,13 @@ public class Gui : MonoBehaviour
 				return;
 			}
 		}
-		if (Page1 == isOn)
+		if (Page1)
 		{
 			if (GUI.Button(new Rect(Screen.width - (Screen.height * 1.03f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Hood"))
 			{
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 499;
-				if (Hood6.active == isOn)
+				if (Hood6.active)
 				{
 					Hood1.active = true;
 					Hood2.active = false;
@@ -1028,7 +1025,7 @@ public class Gui : MonoBehaviour
 					Hood6.active = false;
 					return;
 				}
-				else if (Hood1.active == isOn)
+				else if (Hood1.active)
 				{
 					Hood1.active = false;
 					Hood2.active = true;
@@ -1038,7 +1035,7 @@ public class Gui : MonoBehaviour
 					Hood6.active = false;
 					return;
 				}
-				else if (Hood2.active == isOn)
+				else if (Hood2.active)
 				{
 					Hood1.active = false;
 					Hood2.active = false;
@@ -1048,7 +1045,7 @@ public class Gui : MonoBehaviour
 					Hood6.active = false;
 					return;
 				}
-				else if (Hood3.active == isOn)
+				else if (Hood3.active)
 				{
 					Hood1.active = false;
 					Hood2.active = false;
@@ -1058,7 +1055,7 @@ public class Gui : MonoBehaviour
 					Hood6.active = false;
 					return;
 				}
-				else if (Hood4.active == isOn)
+				else if (Hood4.active)
 				{
 					Hood1.active = false;
 					Hood2.active = false;
@@ -1068,7 +1065,7 @@ public class Gui : MonoBehaviour
 					Hood6.active = false;
 					return;
 				}
-				else if (Hood5.active == isOn)
+				else if (Hood5.active)
 				{
 					Hood1.active = false;
 					Hood2.active = false;
@@ -1086,7 +1083,7 @@ public class Gui : MonoBehaviour
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 499;
 				// Thule and Polis are tested before the "all off" test. That test ignores Polis,
 				// so with only Polis on it would also match.
-				if (Thule.active == isOn)
+				if (Thule.active)
 				{
 					Board1.active = false;
 					Board2.active = false;
@@ -1095,7 +1092,7 @@ public class Gui : MonoBehaviour
 					Polis.active = true;
 					return;
 				}
-				else if (Polis.active == isOn)
+				else if (Polis.active)
 				{
 					Board1.active = false;
 					Board2.active = false;
@@ -1113,7 +1110,7 @@ public class Gui : MonoBehaviour
 					Polis.active = false;
 					return;
 				}
-				else if (Board1.active == isOn)
+				else if (Board1.active)
 				{
 					Board1.active = false;
 					Board2.active = true;
@@ -1122,7 +1119,7 @@ public class Gui : MonoBehaviour
 					Polis.active = false;
 					return;
 				}
-				else if (Board2.active == isOn)
+				else if (Board2.active)
 				{
 					Board1.active = false;
 					Board2.active = false;
@@ -1131,7 +1128,7 @@ public class Gui : MonoBehaviour
 					Polis.active = false;
 					return;
 				}
-				else if (Taxi.active == isOn)
+				else if (Taxi.active)
 				{
 					Board1.active = false;
 					Board2.active = false;
@@ -1142,12 +1139,12 @@ public class Gui : MonoBehaviour
 				}
 			}
 		}
-		if ((Page3 == isOn) && GUI.Button(new Rect(Screen.width - (Screen.height * 0.61f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Plate"))
+		if (Page3 && GUI.Button(new Rect(Screen.width - (Screen.height * 0.61f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Plate"))
 		{
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 			((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 499;
 			// Five plates, with 5 wrapping to 1.
-			if (Plate5.active == isOn)
+			if (Plate5.active)
 			{
 				Plate1.active = true;
 				Plate2.active = false;
@@ -1156,7 +1153,7 @@ public class Gui : MonoBehaviour
 				Plate5.active = false;
 				return;
 			}
-			else if (Plate1.active == isOn)
+			else if (Plate1.active)
 			{
 				Plate1.active = false;
 				Plate2.active = true;
@@ -1165,7 +1162,7 @@ public class Gui : MonoBehaviour
 				Plate5.active = false;
 				return;
 			}
-			else if (Plate2.active == isOn)
+			else if (Plate2.active)
 			{
 				Plate1.active = false;
 				Plate2.active = false;
@@ -1174,7 +1171,7 @@ public class Gui : MonoBehaviour
 				Plate5.active = false;
 				return;
 			}
-			else if (Plate3.active == isOn)
+			else if (Plate3.active)
 			{
 				Plate1.active = false;
 				Plate2.active = false;
@@ -1183,7 +1180,7 @@ public class Gui : MonoBehaviour
 				Plate5.active = false;
 				return;
 			}
-			else if (Plate4.active == isOn)
+			else if (Plate4.active)
 			{
 				Plate1.active = false;
 				Plate2.active = false;
@@ -1193,14 +1190,14 @@ public class Gui : MonoBehaviour
 				return;
 			}
 		}
-		if (Page1 == isOn)
+		if (Page1)
 		{
 			if (GUI.Button(new Rect(Screen.width - (Screen.height * 1.38f), Screen.height * 0.89f, Screen.height * 0.25f, Screen.height * 0.1f), "Side Bumper"))
 			{
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).cevir = false;
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 530;
 				// Four side sets, with 4 wrapping to 1.
-				if (Side4.active == isOn)
+				if (Side4.active)
 				{
 					Side1.active = true;
 					Side2.active = false;
@@ -1208,7 +1205,7 @@ public class Gui : MonoBehaviour
 					Side4.active = false;
 					return;
 				}
-				else if (Side1.active == isOn)
+				else if (Side1.active)
 				{
 					Side1.active = false;
 					Side2.active = true;
@@ -1216,7 +1213,7 @@ public class Gui : MonoBehaviour
 					Side4.active = false;
 					return;
 				}
-				else if (Side2.active == isOn)
+				else if (Side2.active)
 				{
 					Side1.active = false;
 					Side2.active = false;
@@ -1224,7 +1221,7 @@ public class Gui : MonoBehaviour
 					Side4.active = false;
 					return;
 				}
-				else if (Side3.active == isOn)
+				else if (Side3.active)
 				{
 					Side1.active = false;
 					Side2.active = false;
@@ -1239,28 +1236,28 @@ public class Gui : MonoBehaviour
 				((Orbit)Cam.transform.root.GetComponent(typeof(Orbit))).x = 530;
 				// Four mirror sets, with 4 wrapping to 1. These branches do not return, but this
 				// is the last button in the method, so nothing else runs after it on this pass.
-				if (Mirror4.active == isOn)
+				if (Mirror4.active)
 				{
 					Mirror1.active = true;
 					Mirror2.active = false;
 					Mirror3.active = false;
 					Mirror4.active = false;
 				}
-				else if (Mirror1.active == isOn)
+				else if (Mirror1.active)
 				{
 					Mirror1.active = false;
 					Mirror2.active = true;
 					Mirror3.active = false;
 					Mirror4.active = false;
 				}
-				else if (Mirror2.active == isOn)
+				else if (Mirror2.active)
 				{
 					Mirror1.active = false;
 					Mirror2.active = false;
 					Mirror3.active = true;
 					Mirror4.active = false;
 				}
-				else if (Mirror3.active == isOn)
+				else if (Mirror3.active)
 				{
 					Mirror1.active = false;
 					Mirror2.active = false;
